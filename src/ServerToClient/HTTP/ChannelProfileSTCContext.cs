@@ -1,0 +1,15 @@
+#pragma warning disable CS0162 // Unreachable code detected
+
+using System.Text.Json.Serialization;
+
+namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP
+{
+    #region Json Source Gen
+    [JsonSerializable(typeof(ProfileSTC))]
+    [JsonSourceGenerationOptions(GenerationMode = JsonSourceGenerationMode.Default, PropertyNamingPolicy = JsonKnownNamingPolicy.Unspecified, WriteIndented = false, DefaultIgnoreCondition = JsonIgnoreCondition.Never)]
+    public partial class ChannelProfileSTCContext : JsonSerializerContext
+    {
+
+    }
+    #endregion
+}
