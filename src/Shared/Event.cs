@@ -4,6 +4,9 @@ using System.Text.Json.Serialization;
 namespace Lorvazo.Shared.PublicServers.V1.Shared
 {
     [JsonSerializable(typeof(ServerEvent))]
+    [JsonSerializable(typeof(StatusEvent))]
+    [JsonSerializable(typeof(MessageEvent))]
+    [JsonSerializable(typeof(RoleMemberEvent))]
     [JsonSourceGenerationOptions(GenerationMode = JsonSourceGenerationMode.Default, PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase, WriteIndented = false)]
     public partial class ServerEventContext : JsonSerializerContext
     {
@@ -13,7 +16,7 @@ namespace Lorvazo.Shared.PublicServers.V1.Shared
     {
     }
 
-    public class ServerEvent
+    public partial class ServerEvent
     {
         [System.Text.Json.Serialization.JsonInclude]
         [System.Text.Json.Serialization.JsonPropertyName("type")]
@@ -21,7 +24,8 @@ namespace Lorvazo.Shared.PublicServers.V1.Shared
 
         /// <summary>
         /// Typed as object, so the written JSON follows the payload's runtime type, such as a
-        /// StatusEvent, rather than this declaration.
+        /// StatusEvent, rather than this declaration. Read back, it is a JsonElement, so use Type to
+        /// pick the concrete type.
         /// </summary>
         [System.Text.Json.Serialization.JsonInclude]
         [System.Text.Json.Serialization.JsonPropertyName("data")]

@@ -1,7 +1,4 @@
 using System.Text.Json.Serialization;
-using JacobTechEncryption.CSP.Custom;
-using JacobTechEncryption.Keys;
-using Lorvazo.Shared.Keys;
 using Lorvazo.Shared.PublicServers.V1.Enums;
 
 namespace Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP;
@@ -12,7 +9,7 @@ public partial class RolePatchCTSContext : JsonSerializerContext;
 /// Request body for changing one role; ID selects the role and DisplayName is always sent, while
 /// every nullable member may be left null, which serializes as JSON null under its listed name.
 /// </summary>
-public class RolePatchCTS : ClientToServerPacket
+public class RolePatchCTS : CTS
 {
     [JsonInclude, JsonPropertyName("id")]
     public long ID  { get; set; }

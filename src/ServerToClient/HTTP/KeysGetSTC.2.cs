@@ -6,14 +6,8 @@ namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP;
 /// <summary>
 /// Represents the response from the server for a request to get keys.
 /// </summary>
-public class KeysGetSTC: STC
+public partial class KeysGetSTC: STC
 {
-    /// <summary>
-    /// Gets or sets the keys.
-    /// </summary>
-    [JsonInclude]
-    [JsonPropertyName("keys")]
-    public KeyGetSTC[] Keys { get; set; }
 }
 
 /// <summary>

@@ -13,7 +13,7 @@ namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP
     /// Server reply carrying a client's stored keys; serialized through System.Text.Json like other
     /// STC replies.
     /// </summary>
-    public class KeysGetSTC : STC
+    public partial class KeysGetSTC : STC
     {
         /// <summary>
         /// Sent as "keys"; defaults to an empty array so an empty reply serializes as [] rather

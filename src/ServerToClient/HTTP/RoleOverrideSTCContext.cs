@@ -1,5 +1,4 @@
 #pragma warning disable CS8618
-using Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP.Roles;
 using Lorvazo.Shared.PublicServers.V1.Enums;
 using System.Text.Json.Serialization;
 

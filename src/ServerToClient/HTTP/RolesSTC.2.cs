@@ -5,7 +5,7 @@ using Lorvazo.Shared.PublicServers.V1.Enums;
 
 namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP;
 
-public class RolesSTC(HttpStatusCode StatusCode) : STC(StatusCode)
+public partial class RolesSTC(HttpStatusCode StatusCode) : STC(StatusCode)
 {
     /// <summary>
     /// Because the member is required, System.Text.Json throws when "roles" is absent instead of

@@ -3,15 +3,9 @@ using System.Text.Json.Serialization;
 namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP
 {
     /// <summary>
-    /// Role list reply; Roles defaults to empty, never null, when unset.
+    /// Role list reply; Roles is required, so a reply without "roles" fails to deserialize.
     /// </summary>
-    public class RolesSTC : STC
+    public partial class RolesSTC : STC
     {
-        /// <summary>
-        /// JsonInclude with explicit name keeps "roles" regardless of naming policy.
-        /// </summary>
-        [JsonPropertyName("roles")]
-        [JsonInclude]
-        public RoleSTC[] Roles {  get; set; } = [];
     }
 }

@@ -6,6 +6,10 @@ namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP
     [JsonSerializable(typeof(StorageInfoSTC))]
     public partial class StorageInfoSTCContext : JsonSerializerContext;
     /// <summary>
+    /// Storage info reply; it carries only the fields of STC.
+    /// </summary>
+    public class StorageInfoSTC : STC { }
+    /// <summary>
     /// Reply carrying one user's permission overrides; the fixed JSON names keep the wire format
     /// unchanged if properties are renamed.
     /// </summary>

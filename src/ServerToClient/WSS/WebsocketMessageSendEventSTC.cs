@@ -1,5 +1,4 @@
 using Lorvazo.Shared.PublicServers.V1.Enums;
-using Lorvazo.Shared.PublicServers.V1.Serialization.EnumConverters;
 using System.Text.Json.Serialization;
 
 namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.WSS
