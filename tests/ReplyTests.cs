@@ -183,7 +183,7 @@ public class ReplyTests
         Assert.True(json.ContainsKey("color_type"));
         Assert.Null(json["color_type"]);
 
-        var channelProfile = JsonSerializer.Deserialize<ChannelProfileSTC>("{\"id\":4,\"displayname\":\"bot\",\"controllers\":[1]}")!;
+        var channelProfile = JsonSerializer.Deserialize("{\"id\":4,\"displayname\":\"bot\",\"controllers\":[1]}", ChannelProfileSTCContext.Default.ChannelProfileSTC)!;
         Assert.Equal("bot", channelProfile.DisplayName);
         Assert.Equal(string.Empty, channelProfile.Color);
 
