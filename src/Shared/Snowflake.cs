@@ -4,8 +4,8 @@ public struct Snowflake
 {
     public readonly long ID;
 
-    public const long MaxValue = 9223372036854775807;
-    public const long MinValue = -9223372036854775808;
+    public const long MaxValue = long.MaxValue;
+    public const long MinValue = long.MinValue;
 
     /// <summary>
     /// The ushort cast keeps only bits 20 to 35. DataID is bits 12 to 19, and Increment is bits 0
