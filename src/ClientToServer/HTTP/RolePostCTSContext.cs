@@ -17,8 +17,8 @@ namespace Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP {
     private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<RolePostCTS> Create_RolePostCTS(global::System.Text.Json.JsonSerializerOptions options) {
       // A converter in options.Converters that claims RolePostCTS replaces the per-property
       // metadata and the write handler below. The serializer then only calls that converter.
-      if (!TryGetTypeInfoForRuntimeCustomConverter<global::Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP.RolePostCTS>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP.RolePostCTS>? objectInfo)) {
-        var objectInfo2 = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP.RolePostCTS>() {
+      if (!TryGetTypeInfoForRuntimeCustomConverter<global::Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP.RolePostCTS>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP.RolePostCTS>? jsonTypeInfo)) {
+        var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP.RolePostCTS>() {
           // Deserialization uses the parameterless constructor and then sets each property through
           // the setters below. RolePostCTS therefore needs a public parameterless constructor and
           // settable properties.
@@ -29,14 +29,14 @@ namespace Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP {
           SerializeHandler = RolePostCTSSerializeHandler
         };
 
-        objectInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP.RolePostCTS>(options, objectInfo2);
+        jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Lorvazo.Shared.PublicServers.V1.ClientToServer.HTTP.RolePostCTS>(options, objectInfo);
         // A null value means the number handling configured on the options applies.
-        objectInfo.NumberHandling = null;
+        jsonTypeInfo.NumberHandling = null;
       }
       // This ties the metadata to this context so the serializer can tell which resolver produced
       // it.
-      objectInfo.OriginatingResolver = this;
-      return objectInfo;
+      jsonTypeInfo.OriginatingResolver = this;
+      return jsonTypeInfo;
     }
     private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] RolePostCTSPropInit(global::System.Text.Json.JsonSerializerOptions options) {
       // The length must equal the number of property entries filled below. A seventh property
