@@ -25,7 +25,7 @@ namespace Lorvazo.Shared.PublicServers.V1.Enums
         /// Original MIME type: image/jpeg<br />
         /// MIME type standard: https://datatracker.ietf.org/doc/html/rfc1341
         /// (Spec),https://datatracker.ietf.org/doc/html/rfc2046(Spec),
-        /// ttps://www.iana.org/assignments/media-types/image/jpeg(IANA Registry)
+        /// https://www.iana.org/assignments/media-types/image/jpeg(IANA Registry)
         /// </summary>
         jpeg,
         /// <summary>

@@ -21,7 +21,7 @@ public class KeyGetSTC : STC
     public long Owner { get; set; }
 
     /// <summary>
-    /// The encrytpion type of the data
+    /// The encryption type of the data
     /// </summary>
     [JsonInclude]
     [JsonPropertyName("encryption_type")]

@@ -10,7 +10,7 @@ namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.WSS
     public class WebsocketMessageSendEventSTC
     {
         /// <summary>
-        /// Wether it seccuded or faild.
+        /// Whether it succeeded or failed.
         /// </summary>
         [JsonPropertyName("error")]
         [JsonInclude]
