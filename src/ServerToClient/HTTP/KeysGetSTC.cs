@@ -1,4 +1,3 @@
-using Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP;
 using System.Text.Json.Serialization;
 
 namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP

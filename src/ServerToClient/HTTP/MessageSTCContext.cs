@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP;
 using Lorvazo.Shared.PublicServers.V1.Enums;
 
 namespace Lorvazo.Shared.PublicServers.V1.ServerToClient.HTTP;
